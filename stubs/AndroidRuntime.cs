@@ -18,9 +18,10 @@ namespace Java.Interop {
 
 		public static string LookupTypeMapping (string [] mappings, string javaType)
 		{
+			var prefix = javaType + ":";
 			foreach (var entry in mappings)
-				if (entry.StartsWith (javaType + ":", StringComparison.Ordinal))
-					return entry.Substring (javaType.Length + 1);
+				if (entry.StartsWith (prefix, StringComparison.Ordinal))
+					return entry.Substring (prefix.Length);
 			return null;
 		}
 
