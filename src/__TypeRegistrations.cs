@@ -21,12 +21,12 @@ namespace Java.Interop {
 
 		static Type Lookup(string[] mappings, string javaType)
 		{
-			var index = TypeManager.LookupTypeMapping(mappings, javaType);
+			var managedType = TypeManager.LookupTypeMapping(mappings, javaType);
 
 			// An unmapped class yields null so the runtime can try other registrations.
-			if (index == null)
+			if (managedType == null)
 				return null;
-			return Type.GetType (index);
+			return Type.GetType (managedType);
 		}
 
 		static Type lookup_selvovex_ir_jaldadex_showcaseviewlib_package (string klass)
